@@ -1,0 +1,10 @@
+namespace Game.GameObjects
+{
+    /// <summary>
+    /// Declares a parameterless Move operation.
+    /// </summary>
+    public interface IMovable
+    {
+        void Move();
+    }
+}
