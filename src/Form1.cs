@@ -26,7 +26,7 @@ namespace Game
         public Form1()
         {
             InitializeComponent();
-            InitSyles();
+            InitStyles();
 
             // Each cell label is added at column i, row j, so SyncColors can later find it with
             // GetControlFromPosition(x, y).
@@ -49,7 +49,7 @@ namespace Game
             SyncColors();
         }
 
-        private void InitSyles()
+        private void InitStyles()
         {
             InitTablePosition();
             InitTableRowStyles();
