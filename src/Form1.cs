@@ -76,14 +76,14 @@ namespace Game
             table.RowStyles.Clear();
             // One equal Percent style per row replaces the designer's styles, so all rows share
             // the table height evenly.
-            foreach (var _ in new object[game.RowCount])
+            for (var i = 0; i < game.RowCount; i++)
                 table.RowStyles.Add(new RowStyle(SizeType.Percent, TableCellSize));
         }
 
         private void InitTableColumnStyles()
         {
             table.ColumnStyles.Clear();
-            foreach (var _ in new object[game.ColCount])
+            for (var i = 0; i < game.ColCount; i++)
                 table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, TableCellSize));
         }
 
